@@ -1,0 +1,3 @@
+namespace Installer.Core.Models.InfFileApiModels.Sections.Manufacturer;
+
+public class ManufacturerSection;

@@ -1,0 +1,3 @@
+namespace Installer.Core.Models.InfFileApiModels.Sections.Models;
+
+public class ModelsSection;

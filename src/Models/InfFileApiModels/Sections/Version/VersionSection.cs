@@ -1,0 +1,3 @@
+namespace Installer.Core.Models.InfFileApiModels.Sections.Version;
+
+public class VersionSection;

@@ -1,0 +1,3 @@
+namespace Installer.Core.Models;
+
+public record RegistryKeyBundle(string Root, string SubKey, string ValueName, string Flags, string Value);
