@@ -12,7 +12,7 @@ public class InfFileRegistryKeyReaderTests
     [Fact]
     public void ReadsAddRegKeysOfInstallSection()
     {
-        var path = Path.GetTempFileName();
+        var path = "Dev.inf";
         File.WriteAllText(path, """
             [Dev.Install] ; comment
             CopyFiles = Files
